@@ -1,0 +1,6 @@
+namespace HC.Web.Models.Shared
+{
+    public class TemplateModel
+    {
+    }
+}
